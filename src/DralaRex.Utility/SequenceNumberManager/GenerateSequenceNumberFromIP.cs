@@ -22,7 +22,7 @@ namespace DralaRex.SequenceNumberManager
                 sNumber += sequenceNumberInfo.ScaleInfo.StoreID.ToString("000000");
 
                 //称IP
-                sNumber += "-" + BrasaLor.IpToInt(sequenceNumberInfo.ScaleInfo.ScaleIP).ToString("00000000000");
+                sNumber += "-" + IPHelper.IpToInt(sequenceNumberInfo.ScaleInfo.ScaleIP).ToString("00000000000");
 
                 //年月日-时分秒 格式200818-180500
                 sNumber += "-" + sequenceNumberInfo.DateTime.ToString("yy") +

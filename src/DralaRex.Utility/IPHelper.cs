@@ -2,7 +2,7 @@ using System;
 
 namespace DralaRex.Utility
 {
-    public static class BrasaLor
+    public static class IPHelper
     {
         /// <summary>
         /// IPv4地址转为整数, 第一段为最高位
